@@ -454,9 +454,11 @@ namespace ZalriZa
 			// propio packs the three input choices as two-bit fields: bits 0-1 for channel 1, bits
 			// 2-3 for channel 2 and bits 4-5 for channel 3. Example: propio 39 (binary 100111)
 			// gives 39 & 3 = 3, (39 & 12) >> 2 = 1 and (39 & 48) >> 4 = 2.
-			cbProp1Input.SelectedIndex = parameterfile.propio & 3;
-			cbProp2Input.SelectedIndex = (parameterfile.propio & 12) >> 2;
-			cbProp3Input.SelectedIndex = (parameterfile.propio & 48) >> 4;
+			// Each box's handler rebuilds propio (and pwmio) from all boxes, so both are read once first.
+			byte propio = parameterfile.propio, pwmio = parameterfile.pwmio;
+			cbProp1Input.SelectedIndex = propio & 3;
+			cbProp2Input.SelectedIndex = (propio & 12) >> 2;
+			cbProp3Input.SelectedIndex = (propio & 48) >> 4;
 
 			// The type boxes are selected by text, so each _string value must match an entry of
 			// the list used for that box in UpdateParameterPageEntries.
@@ -480,12 +482,12 @@ namespace ZalriZa
 			// Bit 0 of pwmio drives servo output 1 and bit 1 drives output 2; a set bit selects
 			// index 1 and a clear bit selects index 0. Example: pwmio 2 gives index 0 for output 1
 			// and index 1 for output 2.
-			if ((parameterfile.pwmio & 1) > 0) {
+			if ((pwmio & 1) > 0) {
 				cb_PWM1Output.SelectedIndex = 1;
 			} else { 
 				cb_PWM1Output.SelectedIndex = 0;
 			}
-			if ((parameterfile.pwmio & 2) > 0) {
+			if ((pwmio & 2) > 0) {
 				cb_PWM2Output.SelectedIndex = 1;
 			} else { 
 				cb_PWM2Output.SelectedIndex = 0;

@@ -10,7 +10,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using StdUsbLib;
 
 namespace ZalriZa
 {
@@ -582,7 +581,7 @@ namespace ZalriZa
 		{
 
 
-			if (m==SoundModul.Modultyp.ELMEVEX_bigbig)
+			if (m==SoundModul.Modultyp.ELMEVEX_micro)
 			{
 				
 				// Adds engine start, sixteen sounds and the volume keys to the output functions
@@ -694,7 +693,7 @@ namespace ZalriZa
 			if (m==SoundModul.Modultyp.ELMEVEX_mini)
 			{
 				// Outputs A1 to A4 plus A10 and A11, together with RC position and plus/minus
-				// entries, take the place of the A5 to A9 entries of the bigbig lists.
+				// entries, take the place of the A5 to A9 entries of the micro lists.
 				coderfunction_list=new Listentry[]{
 				new Listentry("-",0x00),
 				new Listentry("Engine Start",0x01),
@@ -872,7 +871,7 @@ namespace ZalriZa
 
 		/// <summary>
 		/// Returns the code of the first entry whose label matches exactly; an empty or unknown
-		/// label returns 0, the code of "-". Example: "Sound 3" gives 0x04 in the bigbig and mini
+		/// label returns 0, the code of "-". Example: "Sound 3" gives 0x04 in the micro and mini
 		/// lists.
 		/// </summary>
 		public byte GetNumber(string getfunction,Listentry [] list)

@@ -215,7 +215,7 @@ namespace ZalriZa
             {
                 // Empties the receive buffer so that the first line read below answers o and is
                 // not leftover output.
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.WriteLine("o");
 
                 mainform.tb_Prop1null.Text = serialport.ReadLine();
@@ -275,7 +275,7 @@ namespace ZalriZa
         {
             try
             {
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.WriteLine("i");
                 mainform.tb_Prop1.Text = serialport.ReadByte().ToString();
                 mainform.tb_Prop2.Text = serialport.ReadByte().ToString();
@@ -308,7 +308,7 @@ namespace ZalriZa
         {
             try
             {
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.WriteLine("u");
                 double readvalue = int.Parse(serialport.ReadLine());
                 readvalue = readvalue * 0.01872;
@@ -329,7 +329,7 @@ namespace ZalriZa
         {
             try
             {
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.WriteLine("f" + function.ToString());
                 return true;
             }
@@ -358,7 +358,7 @@ namespace ZalriZa
                 // Pumps pending window messages so the new label and cursor appear before the
                 // blocking serial reads on the UI thread begin.
                 System.Windows.Forms.Application.DoEvents();
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.Write("s\n");
                 try
                 {
@@ -433,7 +433,7 @@ namespace ZalriZa
                 mainform.lblProgress.Text = "0%";
                 mainform.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 System.Windows.Forms.Application.DoEvents();
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.Write("p\n");
                 try{
                     XModem.XModem xms = new XModem.XModem(serialport);
@@ -475,7 +475,7 @@ namespace ZalriZa
                 mainform.btnStatus.BackColor = System.Drawing.Color.Yellow;
                 mainform.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                 System.Windows.Forms.Application.DoEvents();
-                serialport.ReadExisting();
+                serialport.DiscardInBuffer();
                 serialport.Write("r\n");
                 try
                 {
@@ -544,7 +544,7 @@ namespace ZalriZa
                             mainform.Cursor = System.Windows.Forms.Cursors.WaitCursor;
                             this.status = ModulStatus.transfer;
                             mainform.btnStatus.BackColor = System.Drawing.Color.Yellow;
-                            serialport.ReadExisting();
+                            serialport.DiscardInBuffer();
                             // After b, write_firmware reads the '*' marker within the port's
                             // current timeout.
                             serialport.Write("b\n");
@@ -562,7 +562,7 @@ namespace ZalriZa
                         this.status = ModulStatus.transfer;
                         mainform.btnStatus.BackColor = System.Drawing.Color.Yellow;
 
-                        serialport.ReadExisting();
+                        serialport.DiscardInBuffer();
                         // The caller's timeout is saved and restored because the ten-second wait
                         // is only needed for the marker after the module powers up.
                         int timeout=serialport.ReadTimeout;
@@ -605,7 +605,7 @@ namespace ZalriZa
                     this.status = ModulStatus.transfer;
                     mainform.btnStatus.BackColor = System.Drawing.Color.Yellow;
 
-                    serialport.ReadExisting();
+                    serialport.DiscardInBuffer();
                     int timeout = serialport.ReadTimeout;
                     serialport.ReadTimeout = 10000;
                     write_firmware(mainform);
