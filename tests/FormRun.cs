@@ -3,9 +3,13 @@
  * the given button, and reads the form's private controls by name.
  */
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ZalriZa;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace ZalriZa.Tests
 {
@@ -34,6 +38,57 @@ namespace ZalriZa.Tests
                     ((Button)form.Controls.Find(typeButton, true)[0]).PerformClick();
                     return;
                 }
+        }
+
+        /// <summary>
+        /// Answers Mono's modal dialogs while the using block runs: each file dialog gets the next
+        /// file name, each message box is recorded in Messages and closed with its first button.
+        /// </summary>
+        public sealed class Dialogs : IDisposable
+        {
+            readonly Queue<string> files;
+            readonly Timer timer = new Timer { Interval = 100 };
+            public readonly List<string> Messages = new List<string>();
+
+            public Dialogs(params string[] fileNames)
+            {
+                files = new Queue<string>(fileNames);
+                timer.Tick += (s, e) => Answer();
+                timer.Start();
+            }
+
+            void Answer()
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form.GetType().Name == "MessageBoxForm")
+                    {
+                        Messages.Add(Field<string>(form, "msgbox_text"));
+                        Field<Button[]>(form, "buttons").First(b => b != null).PerformClick();
+                        return;
+                    }
+                    List<Control> all = All(form).ToList();
+                    ComboBox name = all.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    Button ok = all.OfType<Button>().FirstOrDefault(b => b.Text.Contains("Open") || b.Text.Contains("Save"));
+                    if (name != null && ok != null && form.Visible && files.Count > 0)
+                    {
+                        name.Text = files.Dequeue();
+                        ok.PerformClick();
+                        return;
+                    }
+                }
+            }
+
+            static IEnumerable<Control> All(Control parent)
+            {
+                foreach (Control c in parent.Controls)
+                {
+                    yield return c;
+                    foreach (Control d in All(c)) yield return d;
+                }
+            }
+
+            public void Dispose() { timer.Dispose(); }
         }
 
         public static T Field<T>(object owner, string name)
