@@ -162,7 +162,7 @@ namespace ZalriZa
 			}
 
 			/// <summary>
-			/// Reads EndAddress-StartAddress bytes from the stream's current position, not from
+			/// Reads EndAddress-StartAddress+1 bytes (the end address is inclusive) from the stream's current position, not from
 			/// StartAddress. The caller must therefore leave the stream positioned at this slot's
 			/// data. It then rebuilds an 8-bit mono PCM header, with RiffSize equal to the data
 			/// size plus 36.
@@ -170,7 +170,7 @@ namespace ZalriZa
 			public void ReadStream(Stream file, uint samplespersecond)
 			{
 				wavefile=new AudioUtils.WaveFile();
-				int datasize=(int)(EndAddress-StartAddress);
+				int datasize=(int)(EndAddress-StartAddress+1);
 				byte[] data=new byte[datasize];
 				file.Read(data, 0, datasize);
 				wavefile.Datablock.Data=data;

@@ -91,6 +91,12 @@ namespace ZalriZa.Tests
             public void Dispose() { timer.Dispose(); }
         }
 
+        /// <summary>Reads an entry of the program's Properties.Resources, which is internal.</summary>
+        public static T Resource<T>(string name)
+        {
+            return (T)typeof(Main).Assembly.GetType("ZalriZa.Properties.Resources").GetProperty(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(owner);

@@ -1,0 +1,236 @@
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using ZalriZa;
+
+namespace ZalriZa.Tests
+{
+    public class ModulTests
+    {
+        static T Get<T>(Main main, string name) { return FormRun.Field<T>(main, name); }
+        /// <summary>Shows the page that holds the button, as a user would, then clicks it.</summary>
+        static void Click(Main main, string button)
+        {
+            Button control = Get<Button>(main, button);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage) Get<TabControl>(main, "tabControl1").SelectedTab = (TabPage)parent;
+            control.PerformClick();
+        }
+        static string Status(Main main) { return Get<Label>(main, "lblStatus").Text; }
+
+        static Main Connected(string type, Standin modul, FormRun.Dialogs dialogs)
+        {
+            Main main = FormRun.Start(type);
+            Get<ComboBox>(main, "cbComPort").Text = modul.Port;
+            Click(main, "btnConnect");
+            return main;
+        }
+
+        static byte[] Padded(byte[] data) { return data.Concat(Enumerable.Repeat((byte)0x1A, (128 - data.Length % 128) % 128)).ToArray(); }
+
+        [Fact]
+        public void ConnectShowsTheVersionAndDisconnectCloses()
+        {
+            using (Standin modul = new Standin("--type mini"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = Connected("btnMini", modul, dialogs);
+                try
+                {
+                    Assert.Equal("connected", Status(main));
+                    Assert.Equal(Color.LimeGreen, Get<Button>(main, "btnStatus").BackColor);
+                    Assert.Equal(FormRun.Resource<string>("Firmwareversion_Mini"), Get<Label>(main, "lbl_Firmwareversion").Text);
+                    Click(main, "btnConnect");
+                    Assert.Equal("not connected", Status(main));
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ConnectAdvisesAnUpdateForAnotherVersionAndReportsNoAnswer()
+        {
+            using (Standin other = new Standin("--type micro --version 0.9"))
+            using (Standin silent = new Standin("--type micro --silent"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = Connected("btnMicro", other, dialogs);
+                try
+                {
+                    Assert.Equal("0.9", Get<Label>(main, "lbl_Firmwareversion").Text);
+                    Assert.Contains("Please run Firmware-Update", dialogs.Messages.Single());
+                    Click(main, "btnConnect");
+                    Get<ComboBox>(main, "cbComPort").Text = silent.Port;
+                    Click(main, "btnConnect");
+                    Assert.Equal("Modul did not answer", dialogs.Messages.Last());
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void WriteSoundsSendsTheSoundBank()
+        {
+            byte[] samples = Enumerable.Range(0, 1000).Select(i => (byte)i).ToArray();
+            using (Standin modul = new Standin("--type mini"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs(Standin.Wave(8000, 8, 1, samples)))
+            {
+                Main main = Connected("btnMini", modul, dialogs);
+                try
+                {
+                    Click(main, "btnSound0Openfile");
+                    Click(main, "btnWriteSound");
+                    Assert.Equal("Program Flash successful ", Status(main));
+                    MemoryStream bank = new MemoryStream();
+                    Get<SoundFile>(main, "soundfile").ToStream(bank);
+                    Assert.Equal(Padded(bank.ToArray()), modul.Received("soundbank.bin"));
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void WrittenParametersAreReadBack()
+        {
+            using (Standin modul = new Standin("--type micro"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = Connected("btnMicro", modul, dialogs);
+                try
+                {
+                    ComboBox sound = Get<ComboBox>(main, "cbSoundFunction1");
+                    sound.SelectedIndex = 3;
+                    Click(main, "btnWriteParameter");
+                    Assert.Equal("Program Parameter successful ", Status(main));
+                    MemoryStream block = new MemoryStream();
+                    Get<Parameterfile>(main, "parameterfile").ToStream(block);
+                    Assert.Equal(block.ToArray(), modul.Received("parameter.bin"));
+
+                    sound.SelectedIndex = 0;
+                    Click(main, "btnReadParameter");
+                    Assert.Equal(3, sound.SelectedIndex);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ParameterWriteFailsWhenTheModulCancels()
+        {
+            using (Standin modul = new Standin("--type micro --cancel-xmodem"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = Connected("btnMicro", modul, dialogs);
+                try
+                {
+                    Click(main, "btnWriteParameter");
+                    Assert.Equal("Program Parameter failed ", Status(main));
+                    Assert.Equal("Program Parameter failed", dialogs.Messages.Single());
+                    Assert.False(File.Exists(Path.Combine(modul.Dir, "parameter.bin")));
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateSendsTheTypesImageAndRefusesAnotherType()
+        {
+            using (Standin mini = new Standin("--type mini --version 0.9"))
+            using (Standin other = new Standin("--type switch"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = FormRun.Start("btnMini");
+                try
+                {
+                    Get<ComboBox>(main, "cbComPort").Text = mini.Port;
+                    Get<ToolStripMenuItem>(main, "firmwareUpdateToolStripMenuItem").PerformClick();
+                    Assert.Contains("Current Version: 0.9", dialogs.Messages.Single());
+                    Assert.Equal(Padded(FormRun.Resource<byte[]>("ELMEVEX_Mini")), mini.Received("firmware.bin"));
+                    Assert.Equal(FormRun.Resource<string>("Firmwareversion_Mini"), Get<Label>(main, "lbl_Firmwareversion").Text);
+
+                    Click(main, "btnConnect");
+                    Get<ComboBox>(main, "cbComPort").Text = other.Port;
+                    Click(main, "btnConnect");
+                    Get<ToolStripMenuItem>(main, "firmwareUpdateToolStripMenuItem").PerformClick();
+                    Assert.Equal("Connected Modul is not: ELMEVEX_mini", dialogs.Messages.Last());
+                    Assert.Equal("Firmware Update failed", Status(main));
+                    Assert.False(File.Exists(Path.Combine(other.Dir, "firmware.bin")));
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void ManualUpdateWaitsForTheModulToSwitchOn()
+        {
+            using (Standin modul = new Standin("--type micro --power-on-delay 4"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = FormRun.Start("btnMicro");
+                try
+                {
+                    Get<ComboBox>(main, "cbComPort").Text = modul.Port;
+                    Get<ToolStripMenuItem>(main, "firmwareUpdateToolStripMenuItem").PerformClick();
+                    Assert.Contains("try manual Update", dialogs.Messages.Single());
+                    Assert.Equal(Padded(FormRun.Resource<byte[]>("ELMEVEX_Micro")), modul.Received("firmware.bin"));
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void QuickFirmwareWritesFirmwareThenParameters()
+        {
+            using (Standin modul = new Standin("--type switch --power-on-delay 3"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = FormRun.Start("btnSwitch");
+                try
+                {
+                    Get<ComboBox>(main, "cbComPort").Text = modul.Port;
+                    // The button is hidden (Visible false in the designer), so its handler is called.
+                    typeof(Main).GetMethod("btn_writefirmware_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, new object[] { null, null });
+                    Assert.Equal(Padded(FormRun.Resource<byte[]>("ELMEVEX_Switch")), modul.Received("firmware.bin"));
+                    Assert.Equal(256, modul.Received("parameter.bin").Length);
+                    Assert.Equal("Program Parameter successful ", Status(main));
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
+        public void DiagnosticReadsVoltagePropsAndExecutesAFunction()
+        {
+            using (Standin modul = new Standin("--type mini"))
+            using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
+            {
+                Main main = Connected("btnMini", modul, dialogs);
+                try
+                {
+                    Click(main, "btn_ReadVoltage");
+                    Assert.EndsWith("V", Get<TextBox>(main, "tb_Voltage").Text);
+                    Assert.InRange(double.Parse(Get<TextBox>(main, "tb_Voltage").Text.TrimEnd('V')), 10.5, 12.4);
+                    Click(main, "btn_ReadPropSettings");
+                    Assert.InRange(int.Parse(Get<TextBox>(main, "tb_Prop1null").Text), 100, 200);
+                    Click(main, "btn_ReadPropValues");
+                    Assert.Equal("Stop", Get<Button>(main, "btn_ReadPropValues").Text);
+                    Assert.InRange(int.Parse(Get<TextBox>(main, "tb_Prop1").Text), 100, 200);
+                    Click(main, "btn_ReadPropValues");
+                    Assert.Equal("Read", Get<Button>(main, "btn_ReadPropValues").Text);
+
+                    ComboBox function = Get<ComboBox>(main, "cb_ExecuteFunction");
+                    function.SelectedItem = "Sound 3";
+                    Click(main, "btn_ExecuteFunction");
+                    System.Threading.Thread.Sleep(500);
+                    Assert.Contains("function 4 executed", modul.Log);
+                    Assert.Empty(dialogs.Messages);
+                }
+                finally { main.Close(); }
+            }
+        }
+    }
+}
