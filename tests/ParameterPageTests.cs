@@ -29,14 +29,15 @@ namespace ZalriZa.Tests
         }
 
         [Theory]
-        [InlineData("btnMicro")]
-        [InlineData("btnMini")]
-        [InlineData("btnSwitch")]
-        public void SavedParameterFileOpensAgainWithTheSameValuesAndBytes(string type)
+        [InlineData("btnMicro", "ELMEVEX-Micro")]
+        [InlineData("btnMini", "ELMEVEX-Mini")]
+        [InlineData("btnSwitch", "ELMEVEX-Switch")]
+        public void SavedParameterFileOpensAgainWithTheSameValuesAndBytes(string type, string toolbarText)
         {
             Main main = FormRun.Start(type);
             try
             {
+                Assert.Equal(toolbarText, FormRun.Field<ToolStripComboBox>(main, "toolStrip_tb_Modultyp").Text);
                 Parameterfile parameters = FormRun.Field<Parameterfile>(main, "parameterfile");
                 Assert.True(FormRun.Field<ComboBox>(main, "cbCoder1Function1").Items.Count > 1);
                 parameters.propio = 17;
