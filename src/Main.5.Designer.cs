@@ -12,6 +12,10 @@ namespace ZalriZa
     {
         private void InitializeComponentPart3()
         {
+            // tbSound12Filename (its Location is the last line of Part2)
+            this.tbSound12Filename.Name = "tbSound12Filename";
+            this.tbSound12Filename.Size = new System.Drawing.Size(288, 20);
+            this.tbSound12Filename.TabIndex = 137;
             // 
             // btnSound1Openfile
             // 
