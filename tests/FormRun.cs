@@ -91,6 +91,23 @@ namespace ZalriZa.Tests
             public void Dispose() { timer.Dispose(); }
         }
 
+        /// <summary>Shows the page that holds the button, as a user would, then clicks it.</summary>
+        public static void Click(Main main, string button)
+        {
+            Button control = Field<Button>(main, button);
+            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
+                if (parent is TabPage) Field<TabControl>(main, "tabControl1").SelectedTab = (TabPage)parent;
+            control.PerformClick();
+        }
+
+        /// <summary>A new path under the tests' temp folder, ending in the given name.</summary>
+        public static string TempPath(string name)
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "zalriza-tests");
+            System.IO.Directory.CreateDirectory(dir);
+            return System.IO.Path.Combine(dir, Guid.NewGuid().ToString("N") + name);
+        }
+
         /// <summary>Reads an entry of the program's Properties.Resources, which is internal.</summary>
         public static T Resource<T>(string name)
         {

@@ -10,17 +10,10 @@ namespace ZalriZa.Tests
     public class ModulTests
     {
         static T Get<T>(Main main, string name) { return FormRun.Field<T>(main, name); }
-        /// <summary>Shows the page that holds the button, as a user would, then clicks it.</summary>
-        static void Click(Main main, string button)
-        {
-            Button control = Get<Button>(main, button);
-            for (Control parent = control.Parent; parent != null; parent = parent.Parent)
-                if (parent is TabPage) Get<TabControl>(main, "tabControl1").SelectedTab = (TabPage)parent;
-            control.PerformClick();
-        }
+        static void Click(Main main, string button) { FormRun.Click(main, button); }
         static string Status(Main main) { return Get<Label>(main, "lblStatus").Text; }
 
-        static Main Connected(string type, Standin modul, FormRun.Dialogs dialogs)
+        static Main Connected(string type, Standin modul)
         {
             Main main = FormRun.Start(type);
             Get<ComboBox>(main, "cbComPort").Text = modul.Port;
@@ -36,7 +29,7 @@ namespace ZalriZa.Tests
             using (Standin modul = new Standin("--type mini"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
             {
-                Main main = Connected("btnMini", modul, dialogs);
+                Main main = Connected("btnMini", modul);
                 try
                 {
                     Assert.Equal("connected", Status(main));
@@ -57,7 +50,7 @@ namespace ZalriZa.Tests
             using (Standin silent = new Standin("--type micro --silent"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
             {
-                Main main = Connected("btnMicro", other, dialogs);
+                Main main = Connected("btnMicro", other);
                 try
                 {
                     Assert.Equal("0.9", Get<Label>(main, "lbl_Firmwareversion").Text);
@@ -78,7 +71,7 @@ namespace ZalriZa.Tests
             using (Standin modul = new Standin("--type mini"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs(Standin.Wave(8000, 8, 1, samples)))
             {
-                Main main = Connected("btnMini", modul, dialogs);
+                Main main = Connected("btnMini", modul);
                 try
                 {
                     Click(main, "btnSound0Openfile");
@@ -98,7 +91,7 @@ namespace ZalriZa.Tests
             using (Standin modul = new Standin("--type micro"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
             {
-                Main main = Connected("btnMicro", modul, dialogs);
+                Main main = Connected("btnMicro", modul);
                 try
                 {
                     ComboBox sound = Get<ComboBox>(main, "cbSoundFunction1");
@@ -124,7 +117,7 @@ namespace ZalriZa.Tests
             using (Standin modul = new Standin("--type micro --cancel-xmodem"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
             {
-                Main main = Connected("btnMicro", modul, dialogs);
+                Main main = Connected("btnMicro", modul);
                 try
                 {
                     Click(main, "btnWriteParameter");
@@ -208,7 +201,7 @@ namespace ZalriZa.Tests
             using (Standin modul = new Standin("--type mini"))
             using (FormRun.Dialogs dialogs = new FormRun.Dialogs())
             {
-                Main main = Connected("btnMini", modul, dialogs);
+                Main main = Connected("btnMini", modul);
                 try
                 {
                     Click(main, "btn_ReadVoltage");

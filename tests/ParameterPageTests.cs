@@ -10,14 +10,6 @@ namespace ZalriZa.Tests
 {
     public class ParameterPageTests
     {
-        static string TempFile(string name)
-        {
-            string dir = Path.Combine(Path.GetTempPath(), "zalriza-tests");
-            Directory.CreateDirectory(dir);
-            string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + name);
-            return path;
-        }
-
         static void Menu(Main main, string item)
         {
             FormRun.Field<ToolStripMenuItem>(main, item).PerformClick();
@@ -44,7 +36,7 @@ namespace ZalriZa.Tests
                 parameters.pwmio = 2;
                 parameters.volume1 = 77;
                 ShowValues(main);
-                string first = TempFile("first.tbp"), second = TempFile("second.tbp");
+                string first = FormRun.TempPath("first.tbp"), second = FormRun.TempPath("second.tbp");
                 using (new FormRun.Dialogs(first)) Menu(main, "saveparameterToolStripMenuItem");
 
                 parameters.propio = 0;
@@ -77,7 +69,7 @@ namespace ZalriZa.Tests
             {
                 Parameterfile parameters = FormRun.Field<Parameterfile>(main, "parameterfile");
                 parameters.volume1 = 77;
-                string file = TempFile("micro.tbp");
+                string file = FormRun.TempPath("micro.tbp");
                 using (new FormRun.Dialogs(file)) Menu(main, "saveparameterToolStripMenuItem");
 
                 Timer timer = new Timer { Interval = 50 };

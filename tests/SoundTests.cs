@@ -1,4 +1,3 @@
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -8,7 +7,7 @@ namespace ZalriZa.Tests
 {
     public class SoundTests
     {
-        static void Click(Main main, string button) { FormRun.Field<Button>(main, button).PerformClick(); }
+        static void Click(Main main, string button) { FormRun.Click(main, button); }
 
         [Fact]
         public void SlotsOpenEightAndSixteenBitFilesAndASavedSoundFileKeepsThem()
@@ -16,6 +15,7 @@ namespace ZalriZa.Tests
             byte[] eight = Enumerable.Range(0, 4000).Select(i => (byte)(i * 7)).ToArray();
             // 16-bit stereo: 2000 frames, left channel high byte i, right channel 0.
             byte[] sixteen = Enumerable.Range(0, 2000).SelectMany(i => new byte[] { 0x34, (byte)i, 0, 0 }).ToArray();
+            byte[] sixteenAs8 = Enumerable.Range(0, 2000).Select(i => (byte)(i ^ 0x80)).ToArray();
             Main main = FormRun.Start("btnMini");
             try
             {
@@ -32,15 +32,15 @@ namespace ZalriZa.Tests
                 Assert.Equal(0.25.ToString("0.000s"), FormRun.Field<TextBox>(main, "tbSound12Length").Text);
                 SoundFile soundfile = FormRun.Field<SoundFile>(main, "soundfile");
                 Assert.Equal(eight, soundfile.sound[5].Data8);
-                Assert.Equal(Enumerable.Range(0, 2000).Select(i => (byte)(i ^ 0x80)), soundfile.sound[12].Data8);
+                Assert.Equal(sixteenAs8, soundfile.sound[12].Data8);
 
-                string bank = Path.Combine(Path.GetTempPath(), "zalriza-tests", System.Guid.NewGuid().ToString("N") + ".elmevex");
+                string bank = FormRun.TempPath(".elmevex");
                 using (new FormRun.Dialogs(bank)) FormRun.Field<ToolStripMenuItem>(main, "savesoundfileToolStripMenuItem").PerformClick();
                 soundfile.sound[5].delete();
                 soundfile.sound[12].delete();
                 using (new FormRun.Dialogs(bank)) FormRun.Field<ToolStripMenuItem>(main, "openSoundfileToolStripMenuItem").PerformClick();
                 Assert.Equal(eight, soundfile.sound[5].Data8);
-                Assert.Equal(Enumerable.Range(0, 2000).Select(i => (byte)(i ^ 0x80)), soundfile.sound[12].Data8);
+                Assert.Equal(sixteenAs8, soundfile.sound[12].Data8);
                 Assert.Equal("###", FormRun.Field<TextBox>(main, "tbSound12Filename").Text);
             }
             finally { main.Close(); }

@@ -16,7 +16,7 @@ namespace ZalriZa.Tests
         public Standin(string options)
         {
             Port = "/dev/ttyUSB" + next++;
-            Dir = Path.Combine(Path.GetTempPath(), "zalriza-tests", Guid.NewGuid().ToString("N"));
+            Dir = FormRun.TempPath("");
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "modul_standin.py");
             process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" --port " + Port + " --dir \"" + Dir + "\" " + options)
             {
@@ -40,8 +40,7 @@ namespace ZalriZa.Tests
         /// <summary>Writes a PCM WAV file and returns its path.</summary>
         public static string Wave(int rate, short bits, short channels, byte[] data)
         {
-            string path = Path.Combine(Path.GetTempPath(), "zalriza-tests", Guid.NewGuid().ToString("N") + ".wav");
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            string path = FormRun.TempPath(".wav");
             using (BinaryWriter w = new BinaryWriter(File.Create(path)))
             {
                 int block = bits / 8 * channels;
