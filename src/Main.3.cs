@@ -562,6 +562,10 @@ namespace ZalriZa
 			this.soundfile.Keyenable = (byte)this.nud_Copyright.Value;
 			this.UpdateSoundPageEntries();
 		}
+		private void nudMaxspeed_ValueChanged(object sender, EventArgs e)
+		{
+			this.soundfile.Maxspeed = (byte)this.nudMaxspeed.Value;
+		}
 		private void cbProp1Input_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			// All three prop input combo boxes share this call and pass in the whole form, not the

@@ -686,6 +686,7 @@ namespace ZalriZa
             this.nudMaxspeed.Name = "nudMaxspeed";
             this.nudMaxspeed.Size = new System.Drawing.Size(50, 20);
             this.nudMaxspeed.TabIndex = 577;
+            this.nudMaxspeed.ValueChanged += new System.EventHandler(this.nudMaxspeed_ValueChanged);
             // 
             // tabPage2
             // 

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -75,7 +77,9 @@ namespace ZalriZa.Tests
                 try
                 {
                     Click(main, "btnSound0Openfile");
+                    Get<NumericUpDown>(main, "nudMaxspeed").Value = 150;
                     Click(main, "btnWriteSound");
+                    Assert.Equal(150, Get<NumericUpDown>(main, "nudSpeedMax").Value);
                     Assert.Equal("Program Flash successful ", Status(main));
                     MemoryStream bank = new MemoryStream();
                     Get<SoundFile>(main, "soundfile").ToStream(bank);
@@ -224,6 +228,66 @@ namespace ZalriZa.Tests
                 }
                 finally { main.Close(); }
             }
+        }
+
+        [Fact]
+        public void DebugmodeInTheConfigFileShowsCopyrightAndReadsTheFiveExtraPropValues()
+        {
+            // Mono reads settings from the entry assembly's config file, so the program is started
+            // from its exe, in a domain of its own, beside a copy of its config file with
+            // Debugmode set to True, as the README tells a user to do.
+            string dir = FormRun.TempPath("");
+            Directory.CreateDirectory(dir);
+            string exe = typeof(Main).Assembly.Location;
+            File.Copy(exe, Path.Combine(dir, "ZalriZa.exe"));
+            File.WriteAllText(Path.Combine(dir, "ZalriZa.exe.config"), File.ReadAllText(exe + ".config").Replace("<value>False</value>", "<value>True</value>"));
+            using (Standin modul = new Standin("--type mini"))
+            {
+                AppDomain domain = AppDomain.CreateDomain("program", null, AppDomain.CurrentDomain.SetupInformation);
+                domain.SetData("port", modul.Port);
+                domain.DoCallBack(UseTheStartedProgram);
+                domain.ExecuteAssembly(Path.Combine(dir, "ZalriZa.exe"));
+                string[] seen = (string[])domain.GetData("seen");
+                AppDomain.Unload(domain);
+                Assert.Equal("True", seen[0]);
+                Assert.All(seen.Skip(1), par => Assert.Matches(@"^True \d+$", par));
+            }
+        }
+
+        /// <summary>
+        /// Runs in the program's domain: picks Mini, notes whether the copyright spinner shows,
+        /// connects, reads the prop values on the Diagnostic page, notes par4 to par8 and closes.
+        /// </summary>
+        static void UseTheStartedProgram()
+        {
+            bool chosen = false;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form main = Application.OpenForms.Cast<Form>().First();
+                Form choice = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "SelectModul");
+                if (choice != null) { chosen = true; ((Button)choice.Controls.Find("btnMini", true)[0]).PerformClick(); return; }
+                if (!chosen) return;
+                timer.Stop();
+                Func<string, Control> find = name => main.Controls.Find(name, true)[0];
+                List<string> seen = new List<string> { find("nud_Copyright").Visible.ToString() };
+                try
+                {
+                    find("cbComPort").Text = (string)AppDomain.CurrentDomain.GetData("port");
+                    ((Button)find("btnConnect")).PerformClick();
+                    ((TabControl)find("tabControl1")).SelectedIndex = 2;
+                    ((Button)find("btn_ReadPropValues")).PerformClick();
+                    ((Button)find("btn_ReadPropValues")).PerformClick();
+                    foreach (string par in new[] { "par4", "par5", "par6", "par7", "par8" })
+                        seen.Add(find(par).Visible + " " + find(par).Text);
+                }
+                finally
+                {
+                    AppDomain.CurrentDomain.SetData("seen", seen.ToArray());
+                    main.Close();
+                }
+            };
+            timer.Start();
         }
     }
 }

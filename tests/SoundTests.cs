@@ -45,5 +45,30 @@ namespace ZalriZa.Tests
             }
             finally { main.Close(); }
         }
+
+        [Fact]
+        public void NameSampleRateAndMaxSpeedSetOnThePageReachTheSavedSoundFile()
+        {
+            Main main = FormRun.Start("btnMicro");
+            try
+            {
+                TextBox name = FormRun.Field<TextBox>(main, "tbSoundname");
+                ComboBox rate = FormRun.Field<ComboBox>(main, "cbSamplerate");
+                NumericUpDown speed = FormRun.Field<NumericUpDown>(main, "nudMaxspeed");
+                name.Text = "Steamer";
+                rate.SelectedItem = "16000";
+                speed.Value = 150;
+                string bank = FormRun.TempPath(".elmevex");
+                using (new FormRun.Dialogs(bank)) FormRun.Field<ToolStripMenuItem>(main, "savesoundfileToolStripMenuItem").PerformClick();
+                name.Text = "Other";
+                rate.SelectedItem = "8000";
+                speed.Value = 80;
+                using (new FormRun.Dialogs(bank)) FormRun.Field<ToolStripMenuItem>(main, "openSoundfileToolStripMenuItem").PerformClick();
+                Assert.Equal("Steamer", name.Text.TrimEnd('\0'));
+                Assert.Equal("16000", rate.Text);
+                Assert.Equal(150, speed.Value);
+            }
+            finally { main.Close(); }
+        }
     }
 }

@@ -19,15 +19,12 @@ namespace ZalriZa.Properties {
             }
         }
         
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool Debugmode {
             get {
                 return ((bool)(this["Debugmode"]));
-            }
-            set {
-                this["Debugmode"] = value;
             }
         }
     }
