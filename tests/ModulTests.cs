@@ -257,6 +257,8 @@ namespace ZalriZa.Tests
         /// <summary>
         /// Runs in the program's domain: picks Mini, notes whether the copyright spinner shows,
         /// connects, reads the prop values on the Diagnostic page, notes par4 to par8 and closes.
+        /// Forms and controls go by name, not through FormRun: here they are the started exe's
+        /// copy of the program's types, which the tests' own references do not match.
         /// </summary>
         static void UseTheStartedProgram()
         {
