@@ -593,6 +593,7 @@ namespace ZalriZa
             SelectModul myModul = new SelectModul();
             myModul.ShowDialog(); 
             soundmodul.modultyp = myModul.modultyp;
+            myModul.Dispose();
 
             // Only the three listed types map to a toolbar name; any other value matches no case
             // and leaves the toolbar text as it was.

@@ -479,6 +479,7 @@ namespace ZalriZa
 					}
 					catch(Exception e)
 					{
+	 					fileoutput?.Close();
 	 					MessageBox.Show("File can not be created  \n"+e);
 	 					return false;
 					}
@@ -538,6 +539,7 @@ namespace ZalriZa
 					{
 						// An exception thrown inside FromStream can leave some fields already
 						// replaced.
+						filestream?.Close();
 						MessageBox.Show("Error while reading from File"+e);
 					}
 				}				

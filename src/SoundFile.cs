@@ -566,6 +566,7 @@ namespace ZalriZa
 				}
 				catch(Exception e)
 				{
+					fileoutput?.Close();
 					MessageBox.Show("File can not be created  \n"+e);
 				}
 

@@ -554,7 +554,7 @@ namespace ZalriZa
                 }
                 else
                 {
-                    result = System.Windows.Forms.MessageBox.Show("Modul is not responding\n\nNew Version: " + Properties.Resources.Firmwareversion_Micro + "\n\n\ntry manual Update ? \n\nSteps:\n(1) turn off Modul\n(2) press OK Button\n(3) turn on Modul within 10sec\nUpdate will start automaticly\n\n", "Manual Firmware Update", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
+                    result = System.Windows.Forms.MessageBox.Show("Modul is not responding\n\nNew Version: " + (modultyp.Equals(Modultyp.ELMEVEX_micro) ? Properties.Resources.Firmwareversion_Micro : modultyp.Equals(Modultyp.ELMEVEX_mini) ? Properties.Resources.Firmwareversion_Mini : Properties.Resources.Firmwareversion_Switch) + "\n\n\ntry manual Update ? \n\nSteps:\n(1) turn off Modul\n(2) press OK Button\n(3) turn on Modul within 10sec\nUpdate will start automaticly\n\n", "Manual Firmware Update", MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
             
                     if (result.Equals(DialogResult.OK))
                     {
