@@ -5,7 +5,7 @@ namespace ZalriZa
 {
     public partial class Main
     {
-        private void InitializeComponentPart4()
+        private void InitializeFunctionsAndDiagnostics()
         {
             //
             // groupBox7

@@ -1084,10 +1084,10 @@ namespace ZalriZa
             // nudSound8Volume
             // 
             this.nudSound8Volume.AccessibleDescription = "Volume in percent";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
+            this.InitializeSoundSlots();
+            this.InitializeSoundAndParameterPages();
+            this.InitializeFunctionsAndDiagnostics();
+            this.InitializeMenuAndStatus();
         }
         #endregion
     }

@@ -11,7 +11,7 @@ namespace ZalriZa {
 		/// <summary>
 		/// Required function for the designer
 		/// </summary>
-		private void InitializeComponentPart2()
+		private void InitializeSoundSlots()
 		{
 			this.nudSound8Volume.AccessibleRole = System.Windows.Forms.AccessibleRole.ToolTip;
 			this.nudSound8Volume.Increment = new decimal(new int[] {

@@ -2,7 +2,7 @@ namespace ZalriZa
 {
     public partial class Main: System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeMenuAndStatus()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
             this.openSoundfileToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("openSoundfileToolStripMenuItem.Image")));

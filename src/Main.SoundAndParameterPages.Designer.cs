@@ -10,9 +10,9 @@ namespace ZalriZa
 {
     public partial class Main
     {
-        private void InitializeComponentPart3()
+        private void InitializeSoundAndParameterPages()
         {
-            // tbSound12Filename (its Location is the last line of Part2)
+            // tbSound12Filename (its Location is the last line of InitializeSoundSlots)
             this.tbSound12Filename.Name = "tbSound12Filename";
             this.tbSound12Filename.Size = new System.Drawing.Size(288, 20);
             this.tbSound12Filename.TabIndex = 137;
