@@ -16,8 +16,8 @@ namespace ZalriZa
     public partial class Main : Form
     {
         /// <summary>
-        /// Sound-file model created in the constructor and never reassigned in the code here, so it
-        /// is non-null for the life of the form.
+        /// Sound-file model created in the constructor and never reassigned, so it is non-null for
+        /// the life of the form.
         /// </summary>
         SoundFile soundfile;
         /// <summary>
@@ -32,8 +32,8 @@ namespace ZalriZa
         Parameterfile parameterfile;
 
         /// <summary>
-        /// Designer container for non-visual components such as the timer declared below; it is not
-        /// created or disposed in the code shown here.
+        /// Designer container for non-visual components such as the timer declared below;
+        /// InitializeComponent creates it and Dispose releases it.
         /// </summary>
         private IContainer components;
         private StatusStrip statusStrip1;

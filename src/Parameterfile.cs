@@ -474,7 +474,7 @@ namespace ZalriZa
 	 					// Seeking to 16 puts the record at offset 16 however many name bytes were
 	 					// written.
 	 					fileoutput.Seek(16,System.IO.SeekOrigin.Begin);
-	 					ToStream((Stream)fileoutput);
+	 					ToStream(fileoutput);
 	 					fileoutput.Close();
 					}
 					catch(Exception e)
@@ -520,13 +520,13 @@ namespace ZalriZa
 						// FromStream expects the record.
 						filestream.Read(prgtype,0,0x10);
                                               
-						string s1=myutils.ByteArrayToString(prgtype);
-						string s2=Enum.GetName(typeof(SoundModul.Modultyp),modul);
+						string filemodul=myutils.ByteArrayToString(prgtype);
+						string selectedmodul=Enum.GetName(typeof(SoundModul.Modultyp),modul);
 						// A result of 0 means the header names the selected variant; otherwise no
 						// parameter changes.
-						if (String.Compare(s1,s2)==0)
+						if (String.Compare(filemodul,selectedmodul)==0)
 						{ 
-							FromStream((Stream)filestream);
+							FromStream(filestream);
 						}
 						else
 						{

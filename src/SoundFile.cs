@@ -54,8 +54,8 @@ namespace ZalriZa
 					{
 						MemoryStream iostream=new MemoryStream();
 						wavefile.StreamOut(iostream, Volume);
-						int ii;
-						byte bb,bbb;
+						int i;
+						byte sample;
 						// Protected mode mutes parts of the clip. It assumes a 44-byte WAV header
 						// and 8-bit samples centred on 128, and scales each affected byte to a
 						// tenth of its offset. For example, byte 28 gives (28-128)/10 = -10, which
@@ -64,21 +64,21 @@ namespace ZalriZa
 						if(Copyright)
 						{
 							iostream.Position=44;
-							for(ii=0; ii<(iostream.Length-44)/4; ii++)
+							for(i=0; i<(iostream.Length-44)/4; i++)
 							{
-								bb=(byte)iostream.ReadByte();
-								bb=(byte)(((bb-128)/10)+128);
+								sample=(byte)iostream.ReadByte();
+								sample=(byte)(((sample-128)/10)+128);
 								iostream.Seek(-1, SeekOrigin.Current);
-								iostream.WriteByte(bb);
+								iostream.WriteByte(sample);
 							}
 
 							iostream.Position=((iostream.Length-44)/4)*3;
 							while(iostream.Position<iostream.Length)
 							{
-								bbb=(byte)iostream.ReadByte();
-								bbb=(byte)(((bbb-128)/10)+128);
+								sample=(byte)iostream.ReadByte();
+								sample=(byte)(((sample-128)/10)+128);
 								iostream.Seek(-1, SeekOrigin.Current);
-								iostream.WriteByte(bbb);
+								iostream.WriteByte(sample);
 							}
 						}
 						SoundPlayer p = new SoundPlayer(iostream);
@@ -89,7 +89,7 @@ namespace ZalriZa
 					}
 					catch(Exception e)
 					{
-						MessageBox.Show(e.Message+": "+e.StackTrace.ToString(), "Error");
+						MessageBox.Show(e.Message+": "+e.StackTrace, "Error");
 					}
 				}
 			}
@@ -482,18 +482,18 @@ namespace ZalriZa
 		/// </summary>
 		public void ReadHeader(Stream instream)
 		{
-			BinaryReader instream2=new BinaryReader(instream);
-			Soundname=new string(instream2.ReadChars(16));
+			BinaryReader reader=new BinaryReader(instream);
+			Soundname=new string(reader.ReadChars(16));
 			instream.Seek(16, SeekOrigin.Begin);
-			this.Samplefreq=instream2.ReadByte();
-			this.Maxspeed=instream2.ReadByte();
-			this.Motorsounds=instream2.ReadByte();
-			this.Keyenable=instream2.ReadByte();
+			this.Samplefreq=reader.ReadByte();
+			this.Maxspeed=reader.ReadByte();
+			this.Motorsounds=reader.ReadByte();
+			this.Keyenable=reader.ReadByte();
 			instream.Seek(32, SeekOrigin.Begin);
 
 			for(int i=0; i<22; i++)
 			{
-				ReadSoundAddress(instream2, sound[i]);
+				ReadSoundAddress(reader, sound[i]);
 			}
 			// Leaves the stream at the first clip's data, which ReadFromFile's loop expects.
 			instream.Seek(256, SeekOrigin.Begin);

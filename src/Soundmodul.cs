@@ -76,7 +76,7 @@ namespace ZalriZa
                 if (this.modul == Modultyp.ELMEVEX_micro){ FlashSize = 512000; HardwareSignature = myutils.ByteArrayToString(new Byte[]{(Byte)'E',(Byte)'\xE7'});}
                 else if (modul == Modultyp.ELMEVEX_mini){ FlashSize = 2048000; HardwareSignature = myutils.ByteArrayToString(new Byte[] { (Byte)'n', 
                 (Byte)'\xC9' }); }
-                else if (modul == Modultyp.ELMEVEX_switch){ FlashSize = 00; HardwareSignature = myutils.ByteArrayToString(new Byte[] { (Byte)'\x59', 
+                else if (modul == Modultyp.ELMEVEX_switch){ FlashSize = 0; HardwareSignature = myutils.ByteArrayToString(new Byte[] { (Byte)'\x59', 
                 (Byte)'\x3A' }); }
             }
         }
